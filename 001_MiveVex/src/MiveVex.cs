@@ -1,0 +1,101 @@
+using Common.SimpleLogger;
+using Common.Settings;
+using Meltalix.App;
+using System;
+using System.Globalization;
+using System.IO;
+using System.ServiceProcess;
+using System.Threading.Tasks;
+
+namespace MiveVex
+{
+    /// <summary>
+    /// The service host: it loads settings and logging in the constructor and starts the schedules
+    /// and Hangfire on a background task.
+    /// </summary>
+    public class MiveVex : ServiceBase
+    {
+        private readonly ApplicationSettings settings;
+        private readonly MLog log;
+        private readonly HangfireService hangfireService;
+        private MyRegister myRegister;
+        private System.ComponentModel.IContainer components = null;
+
+        public MiveVex()
+        {
+            InitializeComponent();
+            // Only the constructing thread gets the Polish culture; work started later through
+            // Task.Run keeps the default culture.
+            var culture = new CultureInfo("pl-PL");
+            System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+
+
+            settings = new ApplicationSettings(MobConstants.PROGRAM_DATA_DIR);
+            settings.Load();
+            // Worker logs and the main log share this directory, so it has to be set before
+            // MLogManager is initialized.
+            Vars.WorkerLogDir = Path.Combine(MobConstants.START_APP_PATH, "Workers");
+
+            MLogManager.Initialize(Vars.WorkerLogDir);
+            log = MLogManager.Get("main");
+
+            hangfireService = new HangfireService();
+
+        }
+
+        protected override void OnStart(string[] args)
+        {
+            log.Info("---START USŁUGI---");
+            // Startup runs off the service thread so that slow database connections do not hold up
+            // OnStart past the Service Control Manager's start timeout.
+            Task.Run(() => StartJobTask());
+        }
+
+        private void StartJobTask()
+        {
+            try
+            {
+                myRegister = new MyRegister();
+                myRegister.InitializeAndStart(log);
+                hangfireService.Start(log, settings);
+            }
+            catch (Exception e)
+            {
+                // Failures are logged only; the service keeps running with whatever schedules were
+                // registered before the error.
+                log.Error("Krytyczny błąd podczas uruchamiania zadań", e);
+            }
+        }
+
+        protected override void OnStop()
+        {
+            // Worker processes are killed first so that a job blocked on reading a worker's output
+            // can return once its process is gone.
+            foreach (var vWORKER in Vars.WORKERS)
+            {
+                vWORKER.Value.Kill();
+                log.Info("Zamknięcie procesu " + vWORKER.Key);
+            }
+
+            // myRegister stays null if OnStop arrives before the background start task has created
+            // it.
+            myRegister?.StopAll();
+            hangfireService.Stop();
+            log.Info("---STOP USŁUGI---");
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        private void InitializeComponent()
+        {
+            this.ServiceName = "MiveVex";
+        }
+    }
+}

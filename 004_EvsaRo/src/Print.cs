@@ -1,0 +1,51 @@
+using System;
+using System.Text;
+using System.IO;
+using Common.FK.Core;
+
+using Meltalix.Business;
+using Meltalix.Data.Interfaces;
+
+using Common.Enums;
+
+using Common.Functions;
+using Meltalix.Data.Items;
+
+namespace EvsaRo
+{
+    /// <summary>
+    /// Runs one printout per call: reads the settings file, logs in, prints, and writes exactly one
+    /// OK| or ERR| line to the console.
+    /// </summary>
+    public class Print
+    {
+        public void Wykonaj(string user, string pass, string firma, int typFk, string fileOpt)
+        {
+            // UTF-8 output so non-ASCII characters in the result message reach the caller intact.
+            Console.OutputEncoding = Encoding.UTF8;
+            try
+            {
+                WydrykParams opt = Serialization.JsonStringToObject<WydrykParams>(File.ReadAllText(fileOpt));
+
+                ContextApp MApp = new ContextApp();
+                MApp.ProgramFkTyp = (ProgramFKTyp)typFk;
+
+                IProgramFKClass pFK = LoginFkCore.SimpleLogin(user, pass, firma, (ProgramFKTyp)typFk, opt.FkModules);
+
+                var printWeryfy = WydrukInit.InitWydruk(MApp).PrintPrac(opt.IdWydruk.ToString(), opt.Vars, opt.Zaznaczenia);
+
+                Console.WriteLine(printWeryfy.Ok ? "OK|" + printWeryfy.Message : "ERR|" + printWeryfy.Message);
+
+                // Logout runs only on success; if anything above throws, the catch reports the
+                // error without logging out.
+                pFK.Wyloguj();
+            }
+            catch(Exception e)
+            {
+                // Any failure, including a missing or malformed settings file, becomes a single
+                // ERR| line instead of an unhandled exception.
+                Console.WriteLine("ERR|" + Tools.ToErrorMsg(e));
+            }
+        }
+    }
+}
