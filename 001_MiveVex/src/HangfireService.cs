@@ -1,7 +1,6 @@
 using Common.SimpleLogger;
 using Common.Settings;
 using Hangfire;
-using Meltalix.Logic;
 
 namespace MiveVex
 {

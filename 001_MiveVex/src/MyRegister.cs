@@ -28,7 +28,7 @@ namespace MiveVex
                 // Without the configuration database no company list can be read, so nothing gets
                 // scheduled at all.
                 DbInitializationResult t = context.InitConfigDbSession(true);
-                if (t.Status != DbConnectionStatus.CONNECTED)
+                if (t.Status != DbConnectionStatus.Ok)
                 {
                     log.Error($"Błąd MiveVex", new Exception(t.Error));
                     return;
@@ -44,7 +44,7 @@ namespace MiveVex
                         // A failed connection skips only this company; the others are still
                         // processed.
                         var res = context.InitDbSession(corp);
-                        if (res.Status != DbConnectionStatus.CONNECTED)
+                        if (res.Status != DbConnectionStatus.Ok)
                         {
                             log.Error($"Błąd połączenia z bazą {corp.Nazwa} => {res.Error}");
                             continue;

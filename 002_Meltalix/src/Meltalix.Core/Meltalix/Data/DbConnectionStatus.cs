@@ -1,0 +1,8 @@
+namespace Meltalix.Data
+{
+    public enum DbConnectionStatus
+    {
+        Ok,
+        Error
+    }
+}
