@@ -14,7 +14,7 @@ namespace Meltalix.Business
     /// What one run of the program works with: its settings, the configuration database and the
     /// open company database.
     /// </summary>
-    public class ContextApp : IDisposable
+    public partial class ContextApp : IDisposable
     {
         private ISessionFactory configSessionFactory;
 
