@@ -25,7 +25,7 @@ namespace Meltalix.Tests
             settings.Save();
             var conn = settings.Settings.ConfigConnection;
             foreach (var db in new[] { Config, Firma })
-                Execute(conn.GetConnString("postgres"), $"DROP DATABASE IF EXISTS {db}; CREATE DATABASE {db};");
+                Execute(conn.GetConnString("postgres"), $"DROP DATABASE IF EXISTS {db} WITH (FORCE); CREATE DATABASE {db};");
             string sql = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sql");
             Execute(conn.GetConnString(Config), File.ReadAllText(Path.Combine(sql, "config.sql")) +
                 $"INSERT INTO bazy_firmy (nazwa, aktywna, baza) VALUES ('Firma', true, '{Firma}'), ('Zła', true, 'meltalix_test_brak'), ('Nieaktywna', false, '{Firma}');");

@@ -8,7 +8,7 @@ runuser -u postgres -- psql -q -tc "SELECT 1 FROM pg_roles WHERE rolname = 'melt
 export PGPASSWORD=meltalix PGOPTIONS="-c client_min_messages=warning"
 PSQL="psql -h 127.0.0.1 -U meltalix -q -v ON_ERROR_STOP=1"
 for db in meltalix_config meltalix_demo worker; do
-    $PSQL -d postgres -c "DROP DATABASE IF EXISTS $db" -c "CREATE DATABASE $db"
+    $PSQL -d postgres -c "DROP DATABASE IF EXISTS $db WITH (FORCE)" -c "CREATE DATABASE $db"
 done
 $PSQL -d meltalix_config -f config.sql -c "INSERT INTO bazy_firmy (nazwa, baza) VALUES ('Demo', 'meltalix_demo')"
 $PSQL -d meltalix_demo -f company.sql -f demo.sql
