@@ -1,3 +1,5 @@
+using System;
+using System.Linq;
 using Meltalix.Data.Items;
 using Meltalix.DB.Model;
 using Meltalix.DBConfig.Entities;
@@ -17,27 +19,33 @@ namespace Meltalix.DB
         public static ISessionFactory ConfigDb(string connString)
         {
             var mapper = new ConventionModelMapper();
-            mapper.Class<BazaFirmy>(c => { c.Table("bazy_firmy"); c.Id(x => x.Id, m => m.Generator(Generators.Identity)); });
-            return Build(connString, mapper);
+            mapper.Class<BazaFirmy>(c => c.Table("bazy_firmy"));
+            return Build(connString, mapper, typeof(BazaFirmy));
         }
 
+        /// <summary>
+        /// Every entity of Meltalix.DB.Model is mapped by convention: the table and its columns take
+        /// the class and property names, the key is ID, and a property of another entity is a
+        /// many-to-one.
+        /// </summary>
         public static ISessionFactory CompanyDb(string connString)
         {
             var mapper = new ConventionModelMapper();
-            mapper.Class<WorkerData>(c => { c.Table("workers"); c.Id(x => x.ID, m => m.Generator(Generators.Identity)); });
-            mapper.Class<Users>(c => { c.Table("users"); c.Id(x => x.ID, m => m.Generator(Generators.Identity)); });
-            return Build(connString, mapper);
+            mapper.Class<WorkerData>(c => c.Table("workers"));
+            var entities = typeof(Users).Assembly.GetTypes().Where(t => t.Namespace == typeof(Users).Namespace && t.IsClass && t.IsPublic);
+            return Build(connString, mapper, entities.Append(typeof(WorkerData)).ToArray());
         }
 
-        private static ISessionFactory Build(string connString, ConventionModelMapper mapper)
+        private static ISessionFactory Build(string connString, ConventionModelMapper mapper, params Type[] entities)
         {
+            mapper.BeforeMapClass += (inspector, type, map) => map.Id(m => m.Generator(Generators.Identity));
             var cfg = new Configuration().DataBaseIntegration(db =>
             {
                 db.Dialect<PostgreSQL83Dialect>();
                 db.Driver<NpgsqlDriver>();
                 db.ConnectionString = connString;
             });
-            cfg.AddMapping(mapper.CompileMappingForAllExplicitlyAddedEntities());
+            cfg.AddMapping(mapper.CompileMappingFor(entities));
             return cfg.BuildSessionFactory();
         }
     }
