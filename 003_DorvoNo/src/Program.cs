@@ -5,6 +5,7 @@ using DevExpress.Skins;
 using System;
 using System.Windows.Forms;
 using Common.UI;
+using DravaRex;
 
 
 namespace DorvoNo

@@ -1,7 +1,5 @@
 using DevExpress.XtraBars;
 using DevExpress.XtraEditors;
-using Meltalix.Utils.IO;
-using Meltalix.Utils.Win32;
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
@@ -14,18 +12,11 @@ using System.Diagnostics;
 using NHibernate;
 using Meltalix.App;
 using Meltalix.Lang;
-using Meltalix.DB.Model.Validators;
-using Meltalix.Business.Modules.Import;
 using Meltalix.Business.Interfaces;
 using Meltalix.Business;
-using Meltalix.Business.Con;
-using Meltalix.Data.Log;
 using Common.Settings;
-using Meltalix.Utils.DataExtensions;
 using Common.UI;
 using System.Threading;
-using Meltalix.Business.Modules.Magazyny;
-using MeltalixDocsCreator.View;
 using Common.CRM.View.Dialogs;
 using Antidatum;
 using Kaspar.API.Items;
@@ -33,32 +24,17 @@ using Common.Core.View;
 using Meltalix.Business.ExternalApi;
 using Meltalix.Data.Interfaces;
 using DevExpress.XtraBars.Alerter;
-using Common.Windykacja.View.Modules;
 using DevExpress.XtraBars.Docking2010.Views;
 using DevExpress.XtraBars.Docking2010;
 using Meltalix.Dashboard;
 using Meltalix.Business.Modules;
-using Meltalix.Data.Dialogs;
 using Common.Enums;
-using Common.UI.Dialogs;
-using Meltalix.Business.Audyt;
 using Kaspar.API;
 using Meltalix.Business.Views.Modules;
 using System.Linq.Expressions;
 using Meltalix.DB;
-using Common.Synchronizacja.View.Modules;
-using Meltalix.Data.Settings;
-using Meltalix.Security;
-using AmlManager.View;
-using VinWin.Windykacja.View;
-using VinWin.Reports.View;
-using Common.Analizer.View;
 using Zeus.Utils.Jobs;
-using ZeusView.Views;
-using MeltalixNext.Analizer.Modules;
 using Meltalix.DB.Model;
-using Meltalix.Lang.Dialogs;
-using Meltalix.Robotyzacja.Modules;
 
 namespace DravaRex
 {
@@ -560,10 +536,10 @@ namespace DravaRex
 
             if (d != null)
             {
-                // Active documents are cast to IModuleLoader, and help opens only if the module
-                // has a help URL.
-                IModuleLoader module = (IModuleLoader)d.Control;
-                if (!string.IsNullOrEmpty(module.HelpUrl))
+                // Help opens only if the active document is a module with a help URL; the
+                // dashboard tab is not a module.
+                IModuleLoader module = d.Control as IModuleLoader;
+                if (!string.IsNullOrEmpty(module?.HelpUrl))
                 {
                     Process.Start(module.HelpUrl);
                 }

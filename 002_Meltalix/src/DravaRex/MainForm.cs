@@ -23,7 +23,6 @@ using Meltalix.App;
 using NHibernate;
 using Meltalix.DB.Model;
 using System.Data.Common;
-using Common.Core.Interfaces;
 using Common.CRM.View;
 using System.Drawing;
 using System.Security.Cryptography;
@@ -33,8 +32,6 @@ using Meltalix.Business.Views.Dialogs;
 using Meltalix.Data.Interfaces;
 using System.Reflection;
 using Common.Settings;
-using Common.Settings.Model;
-using Common.UI.Dialogs;
 using DravaRex;
 using Zeus.Utils;
 using H.Hooks;
@@ -427,7 +424,10 @@ namespace DravaRex
         private void MainForm_Load(object sender, EventArgs e)
         {
             SplashScreenManager.HideImage();
-            this.InitDbSession();
+            // DorvoNo signs in before the window opens (AutoLogin/Login); only a window opened
+            // without that signs in here.
+            if (context_app.LoginUser == null)
+                this.InitDbSession();
         }
 
         private void InitDbSession()

@@ -12,3 +12,62 @@ CREATE TABLE users (
     id serial PRIMARY KEY,
     name text NOT NULL
 );
+
+-- Sign-in: the password is kept as the hex SHA-256; Rules lists the module buttons a user may use.
+ALTER TABLE users ADD COLUMN haslo text, ADD COLUMN aktywny boolean NOT NULL DEFAULT true,
+    ADD COLUMN usertype integer NOT NULL DEFAULT 0, ADD COLUMN rules text NOT NULL DEFAULT '';
+
+CREATE TABLE kontrahenci (
+    id serial PRIMARY KEY,
+    nazwa text NOT NULL,
+    email text,
+    evaenable boolean NOT NULL DEFAULT false,
+    evaapiid text,
+    users integer REFERENCES users (id)
+);
+
+-- The company stamp and the FK program type, filled in by the first-run wizard.
+CREATE TABLE pieczatkafirmy (
+    id serial PRIMARY KEY,
+    nazwa text,
+    adres text,
+    nip text,
+    programfktyp integer NOT NULL DEFAULT 0
+);
+
+CREATE TABLE konfiguracja (
+    id serial PRIMARY KEY,
+    nazwa text NOT NULL UNIQUE,
+    wartosc text
+);
+
+-- Sign-ins of the older main window, the EOD documents waiting for acceptance, and the clients
+-- that debt collection has blocked.
+CREATE TABLE loginapp (
+    id serial PRIMARY KEY,
+    logintime timestamp NOT NULL,
+    logouttime timestamp NOT NULL,
+    users integer REFERENCES users (id),
+    logintype integer NOT NULL DEFAULT 0
+);
+
+CREATE TABLE eodtoaccept (
+    id serial PRIMARY KEY,
+    nazwa text,
+    isaccept boolean NOT NULL DEFAULT false,
+    uzytkownik integer REFERENCES users (id)
+);
+
+ALTER TABLE kontrahenci ADD COLUMN zablokowany boolean NOT NULL DEFAULT false;
+
+-- Results of the KSeF report jobs, shown at sign-in until read.
+CREATE TABLE reportjobitem (
+    id serial PRIMARY KEY,
+    nazwa text NOT NULL,
+    wynik text,
+    data timestamp NOT NULL DEFAULT now(),
+    przeczytany boolean NOT NULL DEFAULT false
+);
+
+-- A user who has to choose a new password at the next sign-in.
+ALTER TABLE users ADD COLUMN zmienhaslo boolean NOT NULL DEFAULT false;

@@ -33,6 +33,20 @@ namespace Common.Settings
     public class ProgramSettings
     {
         public ConnectionSettings ConfigConnection { get; set; } = new ConnectionSettings();
+        /// <summary>
+        /// The company (BazaFirmy.Nazwa) the windows work with.
+        /// </summary>
+        public string Nazwa { get; set; }
+        public string Lang { get; set; } = "pl-PL";
+        public string SkinName { get; set; }
+        public string PalleteName { get; set; }
+        public string FontName { get; set; }
+        public float FontSize { get; set; } = 9f;
+        public bool ShowDashboard { get; set; }
+        public bool AutomaticUpdates { get; set; }
+        public string SmtpServer { get; set; } = "127.0.0.1";
+        public int SmtpPort { get; set; } = 25;
+        public string SmtpFrom { get; set; } = "meltalix@localhost";
     }
 
     /// <summary>

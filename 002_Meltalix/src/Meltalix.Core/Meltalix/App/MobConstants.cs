@@ -16,5 +16,16 @@ namespace Meltalix.App
         public static string PROGRAM_DATA_DIR => Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.CommonApplicationData), APPLICATION_NAME);
 
         public static string START_APP_PATH => AppDomain.CurrentDomain.BaseDirectory;
+
+        /// <summary>
+        /// The folder of the user log (ContextApp.AddLog).
+        /// </summary>
+        public static string MELTALIX_USER_LOG => Path.Combine(PROGRAM_DATA_DIR, "Logs");
+
+        /// <summary>
+        /// The Eva service account; it comes with a granted licence, so none is set here.
+        /// </summary>
+        public static string EvaApiUser = string.Empty;
+        public static string EvaApiPassword = string.Empty;
     }
 }

@@ -20,7 +20,7 @@ namespace Meltalix.DB
         {
             var mapper = new ConventionModelMapper();
             mapper.Class<BazaFirmy>(c => c.Table("bazy_firmy"));
-            return Build(connString, mapper, typeof(BazaFirmy));
+            return Build(connString, mapper, typeof(BazaFirmy)).BuildSessionFactory();
         }
 
         /// <summary>
@@ -30,13 +30,18 @@ namespace Meltalix.DB
         /// </summary>
         public static ISessionFactory CompanyDb(string connString)
         {
+            return CompanyConfiguration(connString).BuildSessionFactory();
+        }
+
+        public static Configuration CompanyConfiguration(string connString)
+        {
             var mapper = new ConventionModelMapper();
             mapper.Class<WorkerData>(c => c.Table("workers"));
             var entities = typeof(Users).Assembly.GetTypes().Where(t => t.Namespace == typeof(Users).Namespace && t.IsClass && t.IsPublic);
             return Build(connString, mapper, entities.Append(typeof(WorkerData)).ToArray());
         }
 
-        private static ISessionFactory Build(string connString, ConventionModelMapper mapper, params Type[] entities)
+        private static Configuration Build(string connString, ConventionModelMapper mapper, params Type[] entities)
         {
             mapper.BeforeMapClass += (inspector, type, map) => map.Id(m => m.Generator(Generators.Identity));
             var cfg = new Configuration().DataBaseIntegration(db =>
@@ -46,7 +51,7 @@ namespace Meltalix.DB
                 db.ConnectionString = connString;
             });
             cfg.AddMapping(mapper.CompileMappingFor(entities));
-            return cfg.BuildSessionFactory();
+            return cfg;
         }
     }
 }
