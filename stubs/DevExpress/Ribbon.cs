@@ -111,7 +111,17 @@ public class RibbonControl : Control, ISupportInitialize
 
     public BackstageViewControl ApplicationButtonDropDownControl { get; set; }
     public ImageOptions ApplicationButtonImageOptions { get; } = new ImageOptions();
-    public BarAndDockingController Controller { get; set; }
+    private BarAndDockingController controller;
+    /// <summary>The ribbon's items take the font of the controller's ribbon item appearance.</summary>
+    public BarAndDockingController Controller
+    {
+        get => controller;
+        set
+        {
+            controller = value;
+            value.AppearancesRibbon.Item.FontChanged += () => Font = value.AppearancesRibbon.Item.Font;
+        }
+    }
     public BarItem ExpandCollapseItem { get; } = new BarButtonItem();
     public List<BarItem> Items { get; } = new List<BarItem>();
     public ImageCollection LargeImages { get; set; }

@@ -58,7 +58,9 @@ public class AppearanceObject
     public Color BackColor2 { get; set; }
     public Color BorderColor { get; set; }
     public Color ForeColor { get; set; }
-    public Font Font { get; set; }
+    private Font font;
+    internal event Action FontChanged;
+    public Font Font { get => font; set { font = value; FontChanged?.Invoke(); } }
     public AppearanceOptions Options { get; } = new AppearanceOptions();
     public TextOptions TextOptions { get; } = new TextOptions();
 

@@ -19,7 +19,7 @@ namespace Meltalix.Tests
         private class Service : MiveVex.MiveVex
         {
             public void Start() => OnStart(new string[0]);
-            public void Stop() => OnStop();
+            public new void Stop() => OnStop();
         }
 
         private static string TempDir() => Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
