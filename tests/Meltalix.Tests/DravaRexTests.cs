@@ -22,53 +22,29 @@ using Meltalix.Business.Views.Dialogs;
 using Npgsql;
 using Xunit;
 
-// The windows share static state (ModulesInfo, the remembered sign-in) and the test databases.
-[assembly: CollectionBehavior(DisableTestParallelization = true)]
-
 namespace Meltalix.Tests
 {
     using MainForm = DravaRex.MainForm;
 
     /// <summary>
-    /// The DravaRex main window of DorvoNo under Xvfb; its modal dialogs are answered in order by a timer.
+    /// The DravaRex main window of DorvoNo.
     /// </summary>
-    public class DravaRexTests : IDisposable
+    public class DravaRexTests : WindowTest<DravaRexTests>
     {
-        private static readonly string Firma = new ConnectionSettings { ConfigDatabase = Database.Config }.GetConnString(Database.Firma);
-        private readonly Queue<(Type type, Action<Form> act)> answers = new Queue<(Type, Action<Form>)>();
-        private readonly List<Form> answered = new List<Form>();
-        private readonly List<string> messages = new List<string>();
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         private MainForm form;
 
         public DravaRexTests()
         {
-            Database.Prepare();
             Settings(s => { s.Nazwa = "Firma"; s.Lang = "pl-PL"; s.ShowDashboard = false; });
             Database.Execute(Firma, "DELETE FROM loginapp; DELETE FROM eodtoaccept; DELETE FROM reportjobitem; DELETE FROM kontrahenci; DELETE FROM konfiguracja; DELETE FROM users;" +
                 "INSERT INTO users (name, haslo, usertype) VALUES ('admin', encode(sha256('tajne'::bytea), 'hex'), 1), ('anna', encode(sha256('tajne'::bytea), 'hex'), 0);" +
                 "INSERT INTO kontrahenci (nazwa, email, zablokowany) VALUES ('Klient', 'k@localhost', false), ('Dłużnik', 'd@localhost', true);");
             ContextApp.LastLoginUser = ContextApp.LastLoginCompany = ContextApp.LastLoginPassword = "";
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !answered.Contains(x));
-                if (f == null)
-                    return;
-                answered.Add(f);
-                if (answers.Count == 0 || !answers.Peek().type.IsInstanceOfType(f))
-                {
-                    messages.Add("nieoczekiwane okno: " + Text(f));
-                    f.DialogResult = DialogResult.Cancel;
-                    return;
-                }
-                answers.Dequeue().act(f);
-            };
-            timer.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            timer.Stop();
+            base.Dispose();
             form?.Dispose();
             Settings(s => s.Lang = "pl-PL");
             // A window closed while signed in leaves its credentials remembered for the process.
@@ -84,32 +60,7 @@ namespace Meltalix.Tests
             settings.Save();
         }
 
-        private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         private static IEnumerable<Control> All(Control c) => c.Controls.Cast<Control>().SelectMany(x => All(x).Prepend(x));
-
-        private static string Text(Form f) => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text;
-
-        private static object Db(string sql)
-        {
-            using (var c = new NpgsqlConnection(Firma))
-            {
-                c.Open();
-                return new NpgsqlCommand(sql, c).ExecuteScalar();
-            }
-        }
-
-        private DravaRexTests Answer<T>(Action<Form> act) where T : Form
-        {
-            answers.Enqueue((typeof(T), act));
-            return this;
-        }
-
-        private DravaRexTests Message(DialogResult result = DialogResult.OK) => Answer<Form>(f =>
-        {
-            messages.Add(Text(f));
-            f.DialogResult = result;
-        });
 
         private DravaRexTests SignIn(string user, string pass = "tajne", bool zdalnie = false) => Answer<LoginDialog>(f =>
         {
@@ -118,25 +69,6 @@ namespace Meltalix.Tests
             All(f).OfType<CheckBox>().First(c => c.Text == "Praca zdalna").Checked = zdalnie;
             ((Button)f.AcceptButton).PerformClick();
         });
-
-        /// <summary>
-        /// Runs the action and the message loop until every queued dialog was answered.
-        /// </summary>
-        private T Pump<T>(Func<T> action)
-        {
-            T result = action();
-            var sw = Stopwatch.StartNew();
-            while ((answers.Count > 0 || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible)) && sw.Elapsed.TotalSeconds < 30)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Application.DoEvents();
-            Assert.Empty(answers);
-            return result;
-        }
-
-        private void Pump(Action action) => Pump(() => { action(); return 0; });
 
         private BarItem Button(string name) => Field<BarItem>(form, name);
 

@@ -28,20 +28,14 @@ using Xunit;
 namespace Meltalix.Tests
 {
     /// <summary>
-    /// The Meltalix main window under Xvfb: its modal dialogs are answered in order by a timer.
+    /// The Meltalix main window.
     /// </summary>
-    public class MeltalixWindowTests : IDisposable
+    public class MeltalixWindowTests : WindowTest<MeltalixWindowTests>
     {
-        private static readonly string Firma = new ConnectionSettings { ConfigDatabase = Database.Config }.GetConnString(Database.Firma);
-        private readonly Queue<(Type type, Action<Form> act)> answers = new Queue<(Type, Action<Form>)>();
-        private readonly List<Form> answered = new List<Form>();
-        private readonly List<string> messages = new List<string>();
-        private readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
         private MainForm form;
 
         public MeltalixWindowTests()
         {
-            Database.Prepare();
             // A sign-in left by an earlier test would be repeated without the dialog.
             ContextApp.LastLoginUser = null;
             var settings = new ApplicationSettings(MobConstants.PROGRAM_DATA_DIR);
@@ -56,44 +50,15 @@ namespace Meltalix.Tests
                 "INSERT INTO kontrahenci (nazwa, email) VALUES ('Klient', 'klient@localhost');" +
                 "INSERT INTO konfiguracja (nazwa, wartosc) VALUES ('ksef_report_display', 'true'), ('eva_enable', 'true');" +
                 "INSERT INTO reportjobitem (nazwa, wynik) VALUES ('Pobranie KSeF', 'Pobrano 2 faktury');");
-            timer.Tick += (s, e) =>
-            {
-                var f = Application.OpenForms.Cast<Form>().LastOrDefault(x => x.Modal && x.Visible && !answered.Contains(x));
-                if (f == null)
-                    return;
-                answered.Add(f);
-                if (answers.Count == 0)
-                {
-                    // An unexpected dialog is closed so the test fails instead of hanging.
-                    messages.Add($"nieoczekiwany {f.GetType().Name} {Text(f)}");
-                    f.DialogResult = DialogResult.Cancel;
-                    return;
-                }
-                var (type, act) = answers.Dequeue();
-                if (!type.IsInstanceOfType(f))
-                {
-                    messages.Add($"zamiast {type.Name}: {f.GetType().Name} {Text(f)}");
-                    f.DialogResult = DialogResult.Cancel;
-                    return;
-                }
-                // Run outside the tick: Mono fires no tick while a handler runs, and the answer may
-                // open another dialog that needs one.
-                f.BeginInvoke(act, f);
-            };
-            timer.Start();
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
-            timer.Stop();
+            base.Dispose();
             form?.Dispose();
         }
 
-        private static T Field<T>(object o, string name) => (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-
         private static void Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-
-        private static string Text(Form f) => f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance)?.GetValue(f) as string ?? f.Text;
 
         private static void Set(Form f, string name, string text) => f.Controls.Find(name, true)[0].Text = text;
 
@@ -105,49 +70,12 @@ namespace Meltalix.Tests
 
         private string Log => File.ReadAllText(Path.Combine(MobConstants.MELTALIX_USER_LOG, "Meltalix.log"));
 
-        private static object Db(string sql)
-        {
-            using (var c = new NpgsqlConnection(Firma))
-            {
-                c.Open();
-                return new NpgsqlCommand(sql, c).ExecuteScalar();
-            }
-        }
-
-        private MeltalixWindowTests Answer<T>(Action<Form> act) where T : Form
-        {
-            answers.Enqueue((typeof(T), act));
-            return this;
-        }
-
         private MeltalixWindowTests Login(string pass = "tajne") => Answer<LoginDialog>(f =>
         {
             Set(f, "user", "tester");
             Set(f, "password", pass);
             Ok(f);
         });
-
-        private MeltalixWindowTests Message() => Answer<Form>(f =>
-        {
-            messages.Add(Text(f));
-            f.DialogResult = DialogResult.OK;
-        });
-
-        /// <summary>
-        /// Runs the window's message loop until every queued dialog was answered and none is open.
-        /// </summary>
-        private void Pump(Action action = null)
-        {
-            action?.Invoke();
-            var sw = Stopwatch.StartNew();
-            while ((answers.Count > 0 || Application.OpenForms.Cast<Form>().Any(f => f.Modal && f.Visible)) && sw.Elapsed.TotalSeconds < 30)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
-            Application.DoEvents();
-            Assert.True(answers.Count == 0, "Bez odpowiedzi: " + string.Join(" | ", messages));
-        }
 
         private void Start()
         {
