@@ -86,10 +86,5 @@ namespace Meltalix.Business
         {
             services[typeof(T)] = instance;
         }
-
-        public T Resolve<T>()
-        {
-            return services.TryGetValue(typeof(T), out var s) ? (T)s : default;
-        }
     }
 }
