@@ -33,21 +33,23 @@ namespace Meltalix.Business
         }
 
         /// <summary>
-        /// Opens the configuration database, which lists the company databases. A failure comes
-        /// back in the result; silent callers report it themselves.
+        /// Opens the configuration database, which lists the company databases, in place of the
+        /// one opened before. A failure comes back in the result and leaves DbConfigSession null;
+        /// silent callers report it themselves.
         /// </summary>
         public DbInitializationResult InitConfigDbSession(bool silent = false)
         {
+            CloseConfigDb();
             var conn = Settings.Settings.ConfigConnection;
             return Open(() =>
             {
                 configSessionFactory = Mappings.ConfigDb(conn.GetConnString(conn.ConfigDatabase));
                 return DbConfigSession = configSessionFactory.OpenSession();
-            });
+            }, CloseConfigDb);
         }
 
         /// <summary>
-        /// Opens a company database and makes it the active DbSession.
+        /// Opens a company database and makes it the active DbSession; a failure leaves it null.
         /// </summary>
         public DbInitializationResult InitDbSession(BazaFirmy baza)
         {
@@ -56,10 +58,10 @@ namespace Meltalix.Business
             {
                 DbSessionFactory = Mappings.CompanyDb(Settings.Settings.ConfigConnection.GetConnString(baza.Baza));
                 return DbSession = DbSessionFactory.OpenSession();
-            });
+            }, CloseDb);
         }
 
-        private static DbInitializationResult Open(Func<ISession> open)
+        private static DbInitializationResult Open(Func<ISession> open, Action close)
         {
             try
             {
@@ -69,6 +71,7 @@ namespace Meltalix.Business
             }
             catch (Exception e)
             {
+                close();
                 return new DbInitializationResult { Status = DbConnectionStatus.Error, Error = e.GetBaseException().Message };
             }
         }
@@ -81,11 +84,18 @@ namespace Meltalix.Business
             DbSessionFactory = null;
         }
 
+        private void CloseConfigDb()
+        {
+            DbConfigSession?.Dispose();
+            configSessionFactory?.Dispose();
+            DbConfigSession = null;
+            configSessionFactory = null;
+        }
+
         public void Dispose()
         {
             CloseDb();
-            DbConfigSession?.Dispose();
-            configSessionFactory?.Dispose();
+            CloseConfigDb();
         }
     }
 
