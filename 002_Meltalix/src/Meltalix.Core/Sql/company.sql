@@ -8,14 +8,17 @@ CREATE TABLE workers (
     starttime bigint NOT NULL DEFAULT 0
 );
 
+-- Sign-in: the password is kept as the hex SHA-256; Rules lists the module buttons a user may use;
+-- zmienhaslo marks a user who has to choose a new password at the next sign-in.
 CREATE TABLE users (
     id serial PRIMARY KEY,
-    name text NOT NULL
+    name text NOT NULL,
+    haslo text,
+    aktywny boolean NOT NULL DEFAULT true,
+    usertype integer NOT NULL DEFAULT 0,
+    rules text NOT NULL DEFAULT '',
+    zmienhaslo boolean NOT NULL DEFAULT false
 );
-
--- Sign-in: the password is kept as the hex SHA-256; Rules lists the module buttons a user may use.
-ALTER TABLE users ADD COLUMN haslo text, ADD COLUMN aktywny boolean NOT NULL DEFAULT true,
-    ADD COLUMN usertype integer NOT NULL DEFAULT 0, ADD COLUMN rules text NOT NULL DEFAULT '';
 
 CREATE TABLE kontrahenci (
     id serial PRIMARY KEY,
@@ -23,7 +26,8 @@ CREATE TABLE kontrahenci (
     email text,
     evaenable boolean NOT NULL DEFAULT false,
     evaapiid text,
-    users integer REFERENCES users (id)
+    users integer REFERENCES users (id),
+    zablokowany boolean NOT NULL DEFAULT false
 );
 
 -- The company stamp and the FK program type, filled in by the first-run wizard.
@@ -58,8 +62,6 @@ CREATE TABLE eodtoaccept (
     uzytkownik integer REFERENCES users (id)
 );
 
-ALTER TABLE kontrahenci ADD COLUMN zablokowany boolean NOT NULL DEFAULT false;
-
 -- Results of the KSeF report jobs, shown at sign-in until read.
 CREATE TABLE reportjobitem (
     id serial PRIMARY KEY,
@@ -68,6 +70,3 @@ CREATE TABLE reportjobitem (
     data timestamp NOT NULL DEFAULT now(),
     przeczytany boolean NOT NULL DEFAULT false
 );
-
--- A user who has to choose a new password at the next sign-in.
-ALTER TABLE users ADD COLUMN zmienhaslo boolean NOT NULL DEFAULT false;
