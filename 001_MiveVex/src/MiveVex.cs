@@ -19,6 +19,7 @@ namespace MiveVex
         private readonly MLog log;
         private readonly HangfireService hangfireService;
         private MyRegister myRegister;
+        private Task startTask;
         private System.ComponentModel.IContainer components = null;
 
         public MiveVex()
@@ -48,7 +49,7 @@ namespace MiveVex
             log.Info("---START USŁUGI---");
             // Startup runs off the service thread so that slow database connections do not hold up
             // OnStart past the Service Control Manager's start timeout.
-            Task.Run(() => StartJobTask());
+            startTask = Task.Run(() => StartJobTask());
         }
 
         private void StartJobTask()
@@ -69,16 +70,19 @@ namespace MiveVex
 
         protected override void OnStop()
         {
+            // A start still connecting is waited for, so that the schedules and the Hangfire server
+            // it creates are stopped too.
+            startTask?.Wait();
             // Worker processes are killed first so that a job blocked on reading a worker's output
             // can return once its process is gone.
-            foreach (var vWORKER in Vars.WORKERS)
-            {
-                vWORKER.Value.Kill();
-                log.Info("Zamknięcie procesu " + vWORKER.Key);
-            }
+            lock (Vars.WORKERS)
+                foreach (var vWORKER in Vars.WORKERS)
+                {
+                    vWORKER.Value.Kill();
+                    log.Info("Zamknięcie procesu " + vWORKER.Key);
+                }
 
-            // myRegister stays null if OnStop arrives before the background start task has created
-            // it.
+            // myRegister stays null if the service is stopped without having been started.
             myRegister?.StopAll();
             hangfireService.Stop();
             log.Info("---STOP USŁUGI---");

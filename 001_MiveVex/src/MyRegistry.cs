@@ -16,7 +16,7 @@ namespace MiveVex
     {
         public MyRegistry(MLog log)
         {
-            ContextApp context = new ContextApp(null);
+            using ContextApp context = new ContextApp(null);
             // If the configuration database cannot be opened, nothing is scheduled at all.
             DbInitializationResult request = context.InitConfigDbSession();
             if (request.Status != Meltalix.Data.DbConnectionStatus.OK)
@@ -66,12 +66,16 @@ namespace MiveVex
                                 default: break;
                             }
                     }
-                    // Closes this company's session before the next one is opened.
-                    context.CloseDb();
                 }
                 catch (Exception e)
                 {
                     log.Error("[RunByConfig]", e);
+                }
+                finally
+                {
+                    // Closes this company's session before the next one is opened, also after a
+                    // failure.
+                    context.CloseDb();
                 }
             }
 

@@ -30,30 +30,38 @@ namespace MiveVex
         public void Execute()
         {
             logger = new Logger(Vars.WorkerLogDir, "jobStarter");
-            StartJob(WorkerId, false);
+            // A worker that reports an error is started again by this loop, not by recursion, so
+            // repeated errors do not grow the stack.
+            bool again = false;
+            while (StartJob(WorkerId, again))
+                again = true;
         }
 
-        private void StartJob(int id , bool again)
+        /// <summary>
+        /// Runs the worker once; true when it reported an error and has to run again.
+        /// </summary>
+        private bool StartJob(int id , bool again)
         {
             try
             {
                 // A process that is still running from an earlier trigger is killed so only one
                 // instance exists for each worker and database.
-                if (Vars.WORKERS.ContainsKey(UniqueId))
-                    Vars.WORKERS[UniqueId].Kill();
+                lock (Vars.WORKERS)
+                    if (Vars.WORKERS.ContainsKey(UniqueId))
+                        Vars.WORKERS[UniqueId].Kill();
                     
                 logger.Info($"Uruchomiono proces workera ID: {UniqueId}, {(again ? "ponowanie" : "pierwszy raz")}");
-                Process p = Process.Start(new ProcessStartInfo(Path.Combine(MobConstants.START_APP_PATH, "MeltalixWorkerApp.exe"))
+                using Process p = Process.Start(new ProcessStartInfo(Path.Combine(MobConstants.START_APP_PATH, "MeltalixWorkerApp.exe"))
                 {
                     WindowStyle = ProcessWindowStyle.Hidden,
                     Arguments = $"-w {id} -c {QuoteArgument(ConnectionName)}",
                     RedirectStandardOutput = true,
                     UseShellExecute = false
                 });
-                // Guards against the key having been re-added by another thread since the check
-                // above.
-                if(!Vars.WORKERS.ContainsKey(UniqueId))
-                    Vars.WORKERS.Add(UniqueId, p);
+                // The new process replaces an entry that the killed process's job has not removed
+                // yet.
+                lock (Vars.WORKERS)
+                    Vars.WORKERS[UniqueId] = p;
 
                 bool againRun = false;
 
@@ -81,20 +89,19 @@ namespace MiveVex
                 }
                 p.WaitForExit();
                 logger.Info($"Proces workera {UniqueId} zakończył działanie");
-                Vars.WORKERS.Remove(UniqueId);
+                // Only this job's own process is removed; a newer one may already stand under the
+                // key.
+                lock (Vars.WORKERS)
+                    if (Vars.WORKERS.TryGetValue(UniqueId, out Process current) && current == p)
+                        Vars.WORKERS.Remove(UniqueId);
 
-                if (againRun)
-                {
-                    // Restarts by recursion with no limit, so a worker that keeps reporting ERR is
-                    // relaunched again and again.
-                    StartJob(id, true);
-                }
+                return againRun;
             }
             catch (Exception e)
             {
                 logger.Error(e);             
             }
-
+            return false;
 
         }
 

@@ -82,6 +82,25 @@ namespace Meltalix.Tests
             Assert.Empty(Vars.WORKERS);
         }
 
+        [Fact]
+        public void WorkerJobKillsTheEarlierProcessAndTracksItsOwnWhileItRuns()
+        {
+            Vars.WorkerLogDir = TempDir();
+            // The earlier trigger's process, whose job has not removed its entry yet.
+            var earlier = System.Diagnostics.Process.Start("sleep", "30");
+            lock (Vars.WORKERS)
+                Vars.WORKERS["8_Firma"] = earlier;
+            var job = System.Threading.Tasks.Task.Run(() => new WorkerJob { WorkerId = 8, ConnectionName = "Firma" }.Execute());
+            var seen = earlier;
+            while (!job.IsCompleted)
+                lock (Vars.WORKERS)
+                    if (Vars.WORKERS.TryGetValue("8_Firma", out var tracked) && tracked != earlier)
+                        seen = tracked;
+            Assert.NotSame(earlier, seen);
+            Assert.True(earlier.WaitForExit(5000));
+            Assert.Empty(Vars.WORKERS);
+        }
+
         [Theory]
         [InlineData("Firma A", "\"Firma A\"")]
         [InlineData("a\\\"b", "\"a\\\\\\\"b\"")]
