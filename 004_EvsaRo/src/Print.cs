@@ -23,6 +23,7 @@ namespace EvsaRo
         {
             // UTF-8 output so non-ASCII characters in the result message reach the caller intact.
             Console.OutputEncoding = Encoding.UTF8;
+            IProgramFKClass pFK = null;
             try
             {
                 WydrykParams opt = Serialization.JsonStringToObject<WydrykParams>(File.ReadAllText(fileOpt));
@@ -30,21 +31,22 @@ namespace EvsaRo
                 ContextApp MApp = new ContextApp();
                 MApp.ProgramFkTyp = (ProgramFKTyp)typFk;
 
-                IProgramFKClass pFK = LoginFkCore.SimpleLogin(user, pass, firma, (ProgramFKTyp)typFk, opt.FkModules);
+                pFK = LoginFkCore.SimpleLogin(user, pass, firma, (ProgramFKTyp)typFk, opt.FkModules);
 
                 var printWeryfy = WydrukInit.InitWydruk(MApp).PrintPrac(opt.IdWydruk.ToString(), opt.Vars, opt.Zaznaczenia);
 
                 Console.WriteLine(printWeryfy.Ok ? "OK|" + printWeryfy.Message : "ERR|" + printWeryfy.Message);
-
-                // Logout runs only on success; if anything above throws, the catch reports the
-                // error without logging out.
-                pFK.Wyloguj();
             }
             catch(Exception e)
             {
                 // Any failure, including a missing or malformed settings file, becomes a single
                 // ERR| line instead of an unhandled exception.
                 Console.WriteLine("ERR|" + Tools.ToErrorMsg(e));
+            }
+            finally
+            {
+                // Logout runs after a failed print too, so no session stays open in the FK program.
+                pFK?.Wyloguj();
             }
         }
     }
