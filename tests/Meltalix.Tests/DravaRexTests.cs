@@ -195,6 +195,22 @@ namespace Meltalix.Tests
         }
 
         [Fact]
+        public void CtrlJFromTheHooksThreadClicksTheTimeTrackingButtonOnTheWindowsThread()
+        {
+            form = new MainForm();
+            form.Show();
+            int clickedOn = 0;
+            Button("startRCPItemBtn").ItemClick += (s, e) => clickedOn = Thread.CurrentThread.ManagedThreadId;
+            var up = typeof(MainForm).GetMethod("KeyboardHook_Up", BindingFlags.NonPublic | BindingFlags.Instance);
+            var ctrlJ = new H.Hooks.KeyboardEventArgs { Keys = new H.Hooks.Keys(new[] { H.Hooks.Key.Control, H.Hooks.Key.J }), CurrentKey = H.Hooks.Key.J };
+            var hook = new Thread(() => up.Invoke(form, new object[] { null, ctrlJ }));
+            hook.Start();
+            while (hook.IsAlive)
+                Application.DoEvents();
+            Assert.Equal(Thread.CurrentThread.ManagedThreadId, clickedOn);
+        }
+
+        [Fact]
         public void ClosingWithZeusAsksAndNoKeepsTheWindow()
         {
             form = new MainForm();

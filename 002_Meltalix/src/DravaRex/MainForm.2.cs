@@ -49,12 +49,13 @@ namespace DravaRex
 
             try
             {
-                // The client is created and logged in once, on first use, and then reused on every
-                // later tick.
+                // The client is created and logged in on first use and then reused on every later
+                // tick; it is kept only once its login succeeds, so a failed login is tried again.
                 if (api_eva == null)
                 {
-                    api_eva = new EvaAPI(context_app.Licencja.ServiceEvaUrl);
-                    api_eva.Login(MobConstants.EvaApiUser, MobConstants.EvaApiPassword);
+                    var api = new EvaAPI(context_app.Licencja.ServiceEvaUrl);
+                    api.Login(MobConstants.EvaApiUser, MobConstants.EvaApiPassword);
+                    api_eva = api;
                 }
 
                 using (ISession s = DbCore.GetCurrentSession())

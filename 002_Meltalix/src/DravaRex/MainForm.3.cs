@@ -374,7 +374,7 @@ namespace DravaRex
 
             this.mainRibbon.LargeImages = this.ribbonImages32x32;
             this.mainRibbon.Location = new System.Drawing.Point(0, 0);
-            this.mainRibbon.MaxItemId = 127;
+            this.mainRibbon.MaxItemId = 130;
             this.mainRibbon.MdiMergeStyle = DevExpress.XtraBars.Ribbon.RibbonMdiMergeStyle.Never;
             this.mainRibbon.Name = "mainRibbon";
             this.mainRibbon.PageHeaderItemLinks.Add(this.helpButtonItem);
@@ -753,7 +753,7 @@ namespace DravaRex
             // jpkFaOptimaConverterItem
             // 
             this.jpkFaOptimaConverterItem.Caption = "[RVAT] JPK_FA->Optima";
-            this.jpkFaOptimaConverterItem.Id = 44;
+            this.jpkFaOptimaConverterItem.Id = 127;
             this.jpkFaOptimaConverterItem.Name = "jpkFaOptimaConverterItem";
             this.jpkFaOptimaConverterItem.Visibility = DevExpress.XtraBars.BarItemVisibility.OnlyInRibbon;
             // 
@@ -767,7 +767,7 @@ namespace DravaRex
             // kamsoft2OptimaConverterItem
             // 
             this.kamsoft2OptimaConverterItem.Caption = "[RVAT] Kamsoft->Optima";
-            this.kamsoft2OptimaConverterItem.Id = 45;
+            this.kamsoft2OptimaConverterItem.Id = 128;
             this.kamsoft2OptimaConverterItem.Name = "kamsoft2OptimaConverterItem";
             this.kamsoft2OptimaConverterItem.Visibility = DevExpress.XtraBars.BarItemVisibility.OnlyInRibbon;
             // 
@@ -1127,7 +1127,7 @@ namespace DravaRex
             // rejestrPracyItemBtn
             // 
             this.rejestrPracyItemBtn.Caption = "Rejestr pracy";
-            this.rejestrPracyItemBtn.Id = 73;
+            this.rejestrPracyItemBtn.Id = 129;
             this.rejestrPracyItemBtn.ImageOptions.LargeImageIndex = 62;
             this.rejestrPracyItemBtn.Name = "rejestrPracyItemBtn";
             // 

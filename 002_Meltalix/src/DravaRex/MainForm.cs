@@ -305,7 +305,7 @@ namespace DravaRex
                 // path as a manual logout. Only after that is the information dialog shown, as a
                 // modal dialog.
                 this.logoutItemButton.PerformClick();
-                var dialog = new Antidatum.UI.Dialogs.LogoutInfo();
+                using var dialog = new Antidatum.UI.Dialogs.LogoutInfo();
                 dialog.Context = this.context_app;
                 dialog.ShowBackground = false;
                 dialog.ShowDialog();
@@ -325,7 +325,14 @@ namespace DravaRex
                     // end of SetAuthorities, so hotkeys pressed before then pass null.
                     case H.Hooks.Key.D1: Meltalix.Utils.Wrapper.InvoiceOpener.HandleHotkey(HotKeyEvent.Approve, open_fk_pdf, context_app); break;
                     case H.Hooks.Key.D2: Meltalix.Utils.Wrapper.InvoiceOpener.HandleHotkey(HotKeyEvent.Error, open_fk_pdf, context_app); break;
-                    case H.Hooks.Key.J: this.OpenMeltalixWorkFlow(); break;
+                    case H.Hooks.Key.J:
+                        // The button's click touches the ribbon, so it is marshalled onto the form's
+                        // thread like Win+Y below.
+                        if (InvokeRequired)
+                            Invoke(new MethodInvoker(this.OpenMeltalixWorkFlow));
+                        else
+                            this.OpenMeltalixWorkFlow();
+                        break;
                 }
             }
             else if (e.Keys.Are(H.Hooks.Key.LWin, H.Hooks.Key.Y))
@@ -481,7 +488,7 @@ namespace DravaRex
                 KonfiguracjaTableHelper.ProgramVersion = System.Windows.Forms.Application.ProductVersion;
             }
 
-            LoginDialog loginDialog = new LoginDialog(context_app.Settings.Settings.ShowDashboard);
+            using LoginDialog loginDialog = new LoginDialog(context_app.Settings.Settings.ShowDashboard);
             loginDialog.Context = context_app;
             DialogResult result = loginDialog.ShowDialog();
 

@@ -25,8 +25,10 @@ namespace Meltalix
         {
             if (EvaAPI != null)
                 return;
-            EvaAPI = new EvaAPI(context.License.UrlEva);
-            EvaAPI.Login(MobConstants.EvaApiUser, MobConstants.EvaApiPassword);
+            // Kept only once the login succeeds, so a failed login is tried again on the next call.
+            var api = new EvaAPI(context.License.UrlEva);
+            api.Login(MobConstants.EvaApiUser, MobConstants.EvaApiPassword);
+            EvaAPI = api;
         }
         public void CheckEvaDocs(IContextApp context)
         {

@@ -160,7 +160,7 @@ namespace Meltalix
             // Logout runs before the dialog so modules, documents and modal forms are already
             // closed when the notice is shown.
             this.Logout(true);
-            LogoutInfo logoutInfo = new LogoutInfo();
+            using LogoutInfo logoutInfo = new LogoutInfo();
             logoutInfo.Context = contextApp;
             logoutInfo.ShowBackground = false;
             logoutInfo.ShowDialog();
