@@ -76,10 +76,10 @@ namespace MiveVex
             // Worker processes are killed first so that a job blocked on reading a worker's output
             // can return once its process is gone.
             lock (Vars.WORKERS)
-                foreach (var vWORKER in Vars.WORKERS)
+                foreach (var worker in Vars.WORKERS)
                 {
-                    vWORKER.Value.Kill();
-                    log.Info("Zamknięcie procesu " + vWORKER.Key);
+                    worker.Value.Kill();
+                    log.Info("Zamknięcie procesu " + worker.Key);
                 }
 
             // myRegister stays null if the service is stopped without having been started.

@@ -27,10 +27,10 @@ namespace MiveVex
             {
                 // Without the configuration database no company list can be read, so nothing gets
                 // scheduled at all.
-                DbInitializationResult t = context.InitConfigDbSession(true);
-                if (t.Status != DbConnectionStatus.Ok)
+                DbInitializationResult result = context.InitConfigDbSession(true);
+                if (result.Status != DbConnectionStatus.Ok)
                 {
-                    log.Error($"Błąd MiveVex", new Exception(t.Error));
+                    log.Error("Błąd MiveVex", new Exception(result.Error));
                     return;
                 }
                 
@@ -51,10 +51,10 @@ namespace MiveVex
                         }
 
                         log.Info($"Połączono z bazą danych [{corp.Nazwa}]");
-                        var serives = WorkerMain.GetActiveWorkers(context.DbSession);
-                        foreach (var service in serives)
+                        var workers = WorkerMain.GetActiveWorkers(context.DbSession);
+                        foreach (var worker in workers)
                         {
-                            RegisterWorkerJob(service, corp.Nazwa, log);
+                            RegisterWorkerJob(worker, corp.Nazwa, log);
                         }
                         
                     }
