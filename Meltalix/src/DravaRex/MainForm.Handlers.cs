@@ -147,7 +147,7 @@ namespace DravaRex
                         // the Tag records the page to return to once it closes.
                         form.MdiParent = this;
                         form.Tag = parent_page;
-                        form.FormClosed += F_FormClosed;
+                        form.FormClosed += ModuleForm_FormClosed;
                         form.StartPosition = FormStartPosition.CenterScreen;
 
                         form.Show();
@@ -176,18 +176,18 @@ namespace DravaRex
 
         }
 
-        private void SetSelectedTab(string name, bool isMarge)
+        private void SetSelectedTab(string name, bool isMerge)
         {
             // Pages of a merged child ribbon live in MergedPages, and the form's own pages live in
             // Pages.
-            if (!isMarge)
+            if (!isMerge)
                 this.mainRibbon.SelectedPage = this.mainRibbon.MergedPages[name];
             else
                 this.mainRibbon.SelectedPage = this.mainRibbon.Pages[name];
 
         }
 
-        private void F_FormClosed(object sender, FormClosedEventArgs e)
+        private void ModuleForm_FormClosed(object sender, FormClosedEventArgs e)
         {
             Form f = (Form)sender;
 
@@ -349,18 +349,13 @@ namespace DravaRex
 
         private void ShowUserDashboardItemBtn_ItemClick(object sender, ItemClickEventArgs e)
         {
-            int index;
             // EditValue is not an int when no user is selected, and then the click does nothing.
-            if (usersEdit.EditValue is int)
-            {
-                index = (int)usersEdit.EditValue;
-            }
-            else
+            if (!(usersEdit.EditValue is int userId))
             {
                 return;
             }
 
-            Users u = context_app.DbSession.Get<Users>(index);
+            Users u = context_app.DbSession.Get<Users>(userId);
 
             ShowDashboard(u);
 
@@ -615,7 +610,7 @@ namespace DravaRex
                 // the close prompt appears.
                 Task.Factory.StartNew(() =>
                 {
-                    // The job is registered under the name ZeusSendJob with the value 30.
+                    // The job is registered under the name ZeusSendJob and runs every 30 seconds.
                     AppLoader.AddJob<SendJob>("ZeusSendJob", 30);
                 });
 
@@ -630,8 +625,6 @@ namespace DravaRex
 
             if (!pres)
                 return;
-
-            var list = context_app.DbSession.Query<Meltalix.DB.Model.EODToAccept>().Where(a => !a.IsAccept && a.Uzytkownik.ID == context_app.LoginUser.ID).ToList();
 
             CommonDialogs.MessageBoxInfo("Masz dokumenty do akceptacji w module EOD");
         }
@@ -703,19 +696,19 @@ namespace DravaRex
                 // shows the console, and 1 means shown.
                 var tag = Convert.ToInt32(showApiWindowBtn.Tag);
 
-                IntPtr consol_handle = Meltalix.WindowControl.GetConsoleWindowForProcess(context_app.ApiProcess.Id);
+                IntPtr console_handle = Meltalix.WindowControl.GetConsoleWindowForProcess(context_app.ApiProcess.Id);
 
                 // When the console window cannot be found, the Tag is left unchanged.
-                if (consol_handle == IntPtr.Zero)
+                if (console_handle == IntPtr.Zero)
                     return;
 
                 if (tag == 0)
                 {
-                    Meltalix.WindowControl.ShowWindow(consol_handle);
+                    Meltalix.WindowControl.ShowWindow(console_handle);
                 }
                 else
                 {
-                    Meltalix.WindowControl.HideWindow(consol_handle);
+                    Meltalix.WindowControl.HideWindow(console_handle);
                 }
 
                 showApiWindowBtn.Tag = tag == 0 ? 1 : 0;

@@ -423,8 +423,8 @@ namespace DravaRex
                     var visible_item_count = gr.ItemLinks.Count(q => q.Item.Visibility == DevExpress.XtraBars.BarItemVisibility.Always);
                     gr.Visible = visible_item_count > 0;
                 }
-                var visible_ribbon_count = tp.Groups.Count(q => q.Visible);
-                tp.Visible = visible_ribbon_count > 0;
+                var visible_group_count = tp.Groups.Count(q => q.Visible);
+                tp.Visible = visible_group_count > 0;
             }
         }
 
