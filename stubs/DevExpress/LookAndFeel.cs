@@ -129,19 +129,3 @@ namespace DevExpress.XtraSplashScreen
         public static void HideImage() { }
     }
 }
-
-namespace DevExpress.XtraLayout.Utils
-{
-    // The files import this namespace without using a type from it.
-    internal static class NamespaceHolder
-    {
-    }
-}
-
-namespace DevExpress.PivotGrid
-{
-    // The files import this namespace without using a type from it.
-    internal static class NamespaceHolder
-    {
-    }
-}

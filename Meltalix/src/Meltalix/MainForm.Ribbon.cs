@@ -68,15 +68,13 @@ namespace Meltalix
         }
         public List<IModuleFkView> GetModulesList()
         {
-            var list = tabbedView1.Documents.Select(a => a.Form).OfType<IModuleFkView>().ToList();
-            return list;
+            return tabbedView1.Documents.Select(a => a.Form).OfType<IModuleFkView>().ToList();
         }
         private void SkinRibbonGalleryBarItem1_GalleryItemCheckedChanged(object sender, DevExpress.XtraBars.Ribbon.GalleryItemEventArgs e)
         {
             // The skin name is taken from the item's Tag rather than its Value. A gallery item
             // without a Tag would throw here.
-            var skinName = e.Item.Tag.ToString();
-            contextApp.Settings.Settings.SkinName = skinName;
+            contextApp.Settings.Settings.SkinName = e.Item.Tag.ToString();
             contextApp.Settings.Save();
         }
         private void SkinPaletteRibbonGalleryBarItem1_GalleryItemCheckedChanged(object sender, DevExpress.XtraBars.Ribbon.GalleryItemEventArgs e)

@@ -2,7 +2,6 @@ using DevExpress.LookAndFeel;
 using DevExpress.Utils.Svg;
 using DevExpress.XtraBars;
 using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraLayout.Utils;
 using H.Hooks;
 using Meltalix.Data.Interfaces;
 using Meltalix.DB;
@@ -38,7 +37,6 @@ using Antidatum.UI.Dialogs;
 using DevExpress.XtraEditors;
 using Common.CRM.View.Dialogs;
 using Antidatum.UI;
-using DevExpress.PivotGrid;
 using System.Security.Claims;
 using Meltalix.Lang;
 
@@ -246,7 +244,7 @@ namespace Meltalix
             {
                 this.ShowDashboard();
             }
-            if (contextApp.Vars.KsefReportDispaly)
+            if (contextApp.Vars.KsefReportDisplay)
             {
                 this.KsefInfo();
             }

@@ -22,7 +22,7 @@ namespace Meltalix.Business
         {
             var s = ctx.DbSession;
             ctx.Vars.EvaEnable = ConfiguractionWrapper.GetConfigValue(KonfiguracjaField.eva_enable, s, false);
-            ctx.Vars.KsefReportDispaly = ConfiguractionWrapper.GetConfigValue(KonfiguracjaField.ksef_report_display, s, false);
+            ctx.Vars.KsefReportDisplay = ConfiguractionWrapper.GetConfigValue(KonfiguracjaField.ksef_report_display, s, false);
             ctx.PieczatkaFirmy = s.Query<PieczatkaFirmy>().FirstOrDefault() ?? new PieczatkaFirmy();
             ctx.ProgramFkTyp = ctx.PieczatkaFirmy.ProgramFkTyp;
             // Without an FK program type there is nothing to sign into.

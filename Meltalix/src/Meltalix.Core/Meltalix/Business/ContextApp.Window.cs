@@ -72,7 +72,7 @@ namespace Meltalix.Business
         public bool EvaEnable { get; set; }
         public string EvaApiID { get; set; }
         public bool ZeusEnable { get; set; }
-        public bool KsefReportDispaly { get; set; }
+        public bool KsefReportDisplay { get; set; }
     }
 
     /// <summary>
