@@ -36,15 +36,15 @@ namespace DorvoNo
                 Parser.Default.ParseArguments<Options>(args)
                     .WithParsed(o => {
                         var mainForm = new MainForm();
-                        bool logedIn = false;
+                        bool loggedIn = false;
                         // Auto sign-in is tried only when both user and configuration are given;
                         // the password may be empty or null and is passed as is.
                         if (!string.IsNullOrEmpty(o.User) && !string.IsNullOrEmpty(o.Config)) {
-                            logedIn = mainForm.AutoLogin(o.Config, o.User, o.Password);
+                            loggedIn = mainForm.AutoLogin(o.Config, o.User, o.Password);
                         }
                         // Login() runs only after a failed or skipped auto sign-in; if it also
                         // fails, Main returns without showing the main window.
-                        if (!logedIn && !mainForm.Login())
+                        if (!loggedIn && !mainForm.Login())
                             return;
                         Application.Run(mainForm);
                     });

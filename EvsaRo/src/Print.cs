@@ -23,19 +23,19 @@ namespace EvsaRo
         {
             // UTF-8 output so non-ASCII characters in the result message reach the caller intact.
             Console.OutputEncoding = Encoding.UTF8;
-            IProgramFKClass pFK = null;
+            IProgramFKClass programFk = null;
             try
             {
                 WydrykParams opt = Serialization.JsonStringToObject<WydrykParams>(File.ReadAllText(fileOpt));
 
-                ContextApp MApp = new ContextApp();
-                MApp.ProgramFkTyp = (ProgramFKTyp)typFk;
+                ContextApp context = new ContextApp();
+                context.ProgramFkTyp = (ProgramFKTyp)typFk;
 
-                pFK = LoginFkCore.SimpleLogin(user, pass, firma, (ProgramFKTyp)typFk, opt.FkModules);
+                programFk = LoginFkCore.SimpleLogin(user, pass, firma, (ProgramFKTyp)typFk, opt.FkModules);
 
-                var printWeryfy = WydrukInit.InitWydruk(MApp).PrintPrac(opt.IdWydruk.ToString(), opt.Vars, opt.Zaznaczenia);
+                var printResult = WydrukInit.InitWydruk(context).PrintPrac(opt.IdWydruk.ToString(), opt.Vars, opt.Zaznaczenia);
 
-                Console.WriteLine(printWeryfy.Ok ? "OK|" + printWeryfy.Message : "ERR|" + printWeryfy.Message);
+                Console.WriteLine(printResult.Ok ? "OK|" + printResult.Message : "ERR|" + printResult.Message);
             }
             catch(Exception e)
             {
@@ -46,7 +46,7 @@ namespace EvsaRo
             finally
             {
                 // Logout runs after a failed print too, so no session stays open in the FK program.
-                pFK?.Wyloguj();
+                programFk?.Wyloguj();
             }
         }
     }
