@@ -716,9 +716,9 @@ namespace DravaRex
 
         }
 
-        public void SetFkApiBtnVisible(bool b)
+        public void SetFkApiBtnVisible(bool visible)
         {
-            showApiWindowBtn.Visibility = b == true ? BarItemVisibility.Always : BarItemVisibility.Never;
+            showApiWindowBtn.Visibility = visible == true ? BarItemVisibility.Always : BarItemVisibility.Never;
         }
 
         protected override void Dispose(bool disposing)

@@ -86,7 +86,7 @@ namespace Meltalix
       
         private void PomocItemBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e) => Process.Start("https://pomoc.example");
 
-        public void SetFkApiBtnVisible(bool b) => showApiWindowBtn.Visibility = b ? BarItemVisibility.Always : BarItemVisibility.Never;
+        public void SetFkApiBtnVisible(bool visible) => showApiWindowBtn.Visibility = visible ? BarItemVisibility.Always : BarItemVisibility.Never;
         private void ShowApiWindowBtn_ItemClick(object sender, DevExpress.XtraBars.ItemClickEventArgs e)
         {
             if (contextApp.ApiProcess != null && !contextApp.ApiProcess.HasExited)

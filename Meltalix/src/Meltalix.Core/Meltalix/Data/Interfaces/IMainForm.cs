@@ -17,7 +17,7 @@ namespace Meltalix.Data.Interfaces
         /// </summary>
         List<IModuleFkView> GetModulesList();
 
-        void SetFkApiBtnVisible(bool b);
+        void SetFkApiBtnVisible(bool visible);
     }
 
     /// <summary>

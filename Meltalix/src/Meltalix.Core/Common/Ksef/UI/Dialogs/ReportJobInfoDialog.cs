@@ -18,7 +18,7 @@ namespace Common.Ksef.UI.Dialogs
         public ReportJobInfoDialog(List<ReportJobItem> items) : base("Raporty KSeF")
         {
             var list = AddRow(null, new ListBox { MinimumSize = new Size(480, 160) });
-            list.Items.AddRange(items.Select(i => (object)$"{i.Data:yyyy-MM-dd HH:mm} {i.Nazwa}: {i.Wynik}").ToArray());
+            list.Items.AddRange(items.Select(i => $"{i.Data:yyyy-MM-dd HH:mm} {i.Nazwa}: {i.Wynik}").ToArray());
             AddButtons("Oznacz jako przeczytane", "Zamknij").Click += (s, e) =>
             {
                 Przeczytane = true;

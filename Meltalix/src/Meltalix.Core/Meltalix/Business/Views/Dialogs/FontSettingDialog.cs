@@ -17,7 +17,7 @@ namespace Meltalix.Business.Views.Dialogs
         public FontSettingDialog() : base("Ustawienia czcionki")
         {
             font = AddRow("Czcionka", new ComboBox { Name = "font", DropDownStyle = ComboBoxStyle.DropDownList });
-            font.Items.AddRange(FontFamily.Families.Select(f => (object)f.Name).ToArray());
+            font.Items.AddRange(FontFamily.Families.Select(f => f.Name).ToArray());
             size = AddRow("Rozmiar", new NumericUpDown { Name = "size", Minimum = 6, Maximum = 24, DecimalPlaces = 1 });
             AddButtons("Zapisz").Click += Zapisz_Click;
         }
