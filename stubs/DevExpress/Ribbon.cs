@@ -194,9 +194,9 @@ public class RibbonControl : Control, ISupportInitialize
         {
             form.Controls.Add(view);
         }
-        int bottom = StatusBar != null && StatusBar.Parent == form ? StatusBar.Top : form.ClientSize.Height;
+        int areaBottom = StatusBar != null && StatusBar.Parent == form ? StatusBar.Top : form.ClientSize.Height;
         view.Dock = DockStyle.None;
-        view.Bounds = new Rectangle(0, Bottom, form.ClientSize.Width, bottom - Bottom);
+        view.Bounds = new Rectangle(0, Bottom, form.ClientSize.Width, areaBottom - Bottom);
         view.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
         view.Visible = true;
         view.BringToFront();

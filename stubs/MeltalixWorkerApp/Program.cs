@@ -13,10 +13,10 @@ namespace MeltalixWorkerApp
             string id = args[Array.IndexOf(args, "-w") + 1];
             string company = args[Array.IndexOf(args, "-c") + 1];
             Console.WriteLine($"{id}:START:{company}");
-            string err = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MeltalixWorkerApp.err");
-            if (File.Exists(err))
+            string errFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "MeltalixWorkerApp.err");
+            if (File.Exists(errFile))
             {
-                File.Delete(err);
+                File.Delete(errFile);
                 Console.WriteLine($"{id}:ERR");
                 return 1;
             }

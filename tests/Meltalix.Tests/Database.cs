@@ -26,10 +26,10 @@ namespace Meltalix.Tests
             var conn = settings.Settings.ConfigConnection;
             foreach (var db in new[] { Config, Firma })
                 Execute(conn.GetConnString("postgres"), $"DROP DATABASE IF EXISTS {db} WITH (FORCE); CREATE DATABASE {db};");
-            string sql = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sql");
-            Execute(conn.GetConnString(Config), File.ReadAllText(Path.Combine(sql, "config.sql")) +
+            string sqlDir = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Sql");
+            Execute(conn.GetConnString(Config), File.ReadAllText(Path.Combine(sqlDir, "config.sql")) +
                 $"INSERT INTO bazy_firmy (nazwa, aktywna, baza) VALUES ('Firma', true, '{Firma}'), ('Zła', true, 'meltalix_test_brak'), ('Nieaktywna', false, '{Firma}');");
-            Execute(conn.GetConnString(Firma), File.ReadAllText(Path.Combine(sql, "company.sql")) +
+            Execute(conn.GetConnString(Firma), File.ReadAllText(Path.Combine(sqlDir, "company.sql")) +
                 "INSERT INTO workers (name, freqtype, freq, starttime, aktywny) VALUES ('Co5Minut', 0, 5, 0, true), ('Co2Godziny', 1, 2, 0, true), " +
                 "('Codziennie', 2, 1, 342000000000, true), ('Co3Dni', 2, 3, 342000000000, true), ('Wyłączony', 0, 1, 0, false);");
             ready = true;

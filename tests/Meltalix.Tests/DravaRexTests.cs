@@ -36,7 +36,7 @@ namespace Meltalix.Tests
         public DravaRexTests()
         {
             Settings(s => { s.Nazwa = "Firma"; s.Lang = "pl-PL"; s.ShowDashboard = false; });
-            Database.Execute(Firma, "DELETE FROM loginapp; DELETE FROM eodtoaccept; DELETE FROM reportjobitem; DELETE FROM kontrahenci; DELETE FROM konfiguracja; DELETE FROM users;" +
+            Database.Execute(FirmaConnString, "DELETE FROM loginapp; DELETE FROM eodtoaccept; DELETE FROM reportjobitem; DELETE FROM kontrahenci; DELETE FROM konfiguracja; DELETE FROM users;" +
                 "INSERT INTO users (name, haslo, usertype) VALUES ('admin', encode(sha256('tajne'::bytea), 'hex'), 1), ('anna', encode(sha256('tajne'::bytea), 'hex'), 0);" +
                 "INSERT INTO kontrahenci (nazwa, email, zablokowany) VALUES ('Klient', 'k@localhost', false), ('Dłużnik', 'd@localhost', true);");
             ContextApp.LastLoginUser = ContextApp.LastLoginCompany = ContextApp.LastLoginPassword = "";
@@ -49,7 +49,7 @@ namespace Meltalix.Tests
             Settings(s => s.Lang = "pl-PL");
             // A window closed while signed in leaves its credentials remembered for the process.
             ContextApp.LastLoginUser = ContextApp.LastLoginCompany = ContextApp.LastLoginPassword = "";
-            Database.Execute(Firma, "DELETE FROM loginapp; DELETE FROM eodtoaccept;");
+            Database.Execute(FirmaConnString, "DELETE FROM loginapp; DELETE FROM eodtoaccept;");
         }
 
         private static void Settings(Action<ProgramSettings> change)
@@ -141,7 +141,7 @@ namespace Meltalix.Tests
         [Fact]
         public void AMissingTableIsAddedBeforeTheSignIn()
         {
-            Database.Execute(Firma, "DROP TABLE eodtoaccept");
+            Database.Execute(FirmaConnString, "DROP TABLE eodtoaccept");
             Message();
             Assert.True(AutoLogin());
             Assert.Equal("Firma\nBaza danych wymaga aktualizacji.", messages.Single());
@@ -151,7 +151,7 @@ namespace Meltalix.Tests
         [Fact]
         public void BlockedClientsAndEodDocumentsAreShownAndAnAdminOpensAUsersDashboard()
         {
-            Database.Execute(Firma, "INSERT INTO konfiguracja (nazwa, wartosc) VALUES ('windykacja_blokuj_klientow', 'True');" +
+            Database.Execute(FirmaConnString, "INSERT INTO konfiguracja (nazwa, wartosc) VALUES ('windykacja_blokuj_klientow', 'True');" +
                 "INSERT INTO eodtoaccept (nazwa, uzytkownik) SELECT 'Umowa', id FROM users WHERE name = 'admin';");
             string[] blocked = null;
             Answer<ZablokowaniKlienciDialog>(f =>
@@ -233,7 +233,7 @@ namespace Meltalix.Tests
             string backup = Path.GetTempFileName();
             var dump = Process.Start(new ProcessStartInfo("pg_dump", $"-Fc -h 127.0.0.1 -U meltalix -f {backup} {Database.Firma}") { UseShellExecute = false, EnvironmentVariables = { ["PGPASSWORD"] = "meltalix" } });
             dump.WaitForExit();
-            Database.Execute(Firma, "DELETE FROM kontrahenci");
+            Database.Execute(FirmaConnString, "DELETE FROM kontrahenci");
             form = new MainForm();
             Pick(backup).Message(DialogResult.Yes).Message();
             Pump(() => Button("restoreDbItemButton").PerformClick());

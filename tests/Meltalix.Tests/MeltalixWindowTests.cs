@@ -44,7 +44,7 @@ namespace Meltalix.Tests
             settings.Settings.SmtpPort = 2526;
             settings.Settings.SkinName = settings.Settings.PalleteName = null;
             settings.Save();
-            Database.Execute(Firma, "DELETE FROM loginapp; DELETE FROM eodtoaccept; DELETE FROM reportjobitem; DELETE FROM pieczatkafirmy; DELETE FROM kontrahenci; DELETE FROM konfiguracja; DELETE FROM users;" +
+            Database.Execute(FirmaConnString, "DELETE FROM loginapp; DELETE FROM eodtoaccept; DELETE FROM reportjobitem; DELETE FROM pieczatkafirmy; DELETE FROM kontrahenci; DELETE FROM konfiguracja; DELETE FROM users;" +
                 "INSERT INTO users (name, haslo, rules) VALUES ('tester', encode(sha256('tajne'::bytea), 'hex'), 'zeusItemBtn;uruchomRcpItemBtn');" +
                 "INSERT INTO pieczatkafirmy (nazwa, adres, nip, programfktyp) VALUES ('Firma', 'ul. Testowa 1', '5260001246', 1);" +
                 "INSERT INTO kontrahenci (nazwa, email) VALUES ('Klient', 'klient@localhost');" +
@@ -124,7 +124,7 @@ namespace Meltalix.Tests
         [Fact]
         public void AChangedPasswordIsSavedAndTheSignInStartsOverWithIt()
         {
-            Database.Execute(Firma, "UPDATE users SET zmienhaslo = true");
+            Database.Execute(FirmaConnString, "UPDATE users SET zmienhaslo = true");
             Login().Answer<ZmianaHaslaDialog>(f =>
             {
                 Set(f, "haslo", "nowe");
@@ -139,7 +139,7 @@ namespace Meltalix.Tests
         [Fact]
         public void MissingCompanyDataAsksTheWizardAndSignsOutWhenCancelled()
         {
-            Database.Execute(Firma, "DELETE FROM pieczatkafirmy; DELETE FROM reportjobitem;");
+            Database.Execute(FirmaConnString, "DELETE FROM pieczatkafirmy; DELETE FROM reportjobitem;");
             Login().Answer<FirstRunWizard>(f =>
             {
                 Set(f, "nazwa", "Firma");
@@ -152,7 +152,7 @@ namespace Meltalix.Tests
             Assert.Equal("5260001246", Db("SELECT nip FROM pieczatkafirmy"));
 
             Button("logoutItemBtn").PerformClick();
-            Database.Execute(Firma, "DELETE FROM pieczatkafirmy;");
+            Database.Execute(FirmaConnString, "DELETE FROM pieczatkafirmy;");
             Ctx.PieczatkaFirmy = new Meltalix.DB.Model.PieczatkaFirmy();
             Login().Answer<FirstRunWizard>(Cancel).Message().Pump(form.Authorize);
             Assert.StartsWith("W celu poprawnego działania", messages.Single());

@@ -19,7 +19,7 @@ namespace Meltalix.Tests
     /// </summary>
     public abstract class WindowTest<TSelf> : IDisposable where TSelf : WindowTest<TSelf>
     {
-        protected static readonly string Firma = new ConnectionSettings { ConfigDatabase = Database.Config }.GetConnString(Database.Firma);
+        protected static readonly string FirmaConnString = new ConnectionSettings { ConfigDatabase = Database.Config }.GetConnString(Database.Firma);
         private readonly Queue<(Type type, Action<Form> act)> answers = new Queue<(Type, Action<Form>)>();
         private readonly List<Form> answered = new List<Form>();
         protected readonly List<string> messages = new List<string>();
@@ -59,7 +59,7 @@ namespace Meltalix.Tests
 
         protected static object Db(string sql)
         {
-            using (var c = new NpgsqlConnection(Firma))
+            using (var c = new NpgsqlConnection(FirmaConnString))
             {
                 c.Open();
                 return new NpgsqlCommand(sql, c).ExecuteScalar();
